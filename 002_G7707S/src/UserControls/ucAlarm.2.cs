@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using G7707S.Src.Util;
-using G7707S.Src.Communication;
-using G7707S.Src.Management;
 
 namespace G7707S.Src.UserControls
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 
-using G7707S.Config;
 using G7707S.Src;
 
 namespace G7707S.Src.UserControls
@@ -180,7 +179,7 @@ namespace G7707S.Src.UserControls
                 || (model == ModelEnum.G737Model)
                 || (model == ModelEnum.G828Model)
                 || (model == ModelEnum.G828IModel)
-                || (model == ModelEnum.normalModel))
+                || (model == ModelEnum.G606Model))
             {
                 nudSOPAlert.Enabled = false;
                 nudSOPAlert.Value = 0;
@@ -190,7 +189,7 @@ namespace G7707S.Src.UserControls
                 nudSOPAlert.Enabled = true;
             }
 
-            if (model == ModelEnum.normalModel)
+            if (model == ModelEnum.G606Model)
             {
                 setMaxAccEmerEnable(false);
                 setMaxAccAcdEnable(false);
@@ -249,7 +248,7 @@ namespace G7707S.Src.UserControls
                 || (model == ModelEnum.G737Model)
                 || (model == ModelEnum.G828Model)
                 || (model == ModelEnum.G828IModel)
-                || (model == ModelEnum.normalModel))
+                || (model == ModelEnum.G606Model))
             {
                 setG606AlarmMaskEnable(true);
                 // Indices 5 and 6 both map to bit 5.
@@ -265,7 +264,7 @@ namespace G7707S.Src.UserControls
 
                 // Within this group, SOS is available only on the normal and G737 models, and
                 // detach only on the G828I model.
-                if ((model == ModelEnum.normalModel) || (model == ModelEnum.G737Model))
+                if ((model == ModelEnum.G606Model) || (model == ModelEnum.G737Model))
                 {
                     setSOS_DetachMaskEnable(true, false);
                 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
-using G7707S.Src.CommonClass;
-using G7707S.Src.Communication;
 
 namespace G7707S.Src.UserControls
 {
@@ -32,7 +30,7 @@ namespace G7707S.Src.UserControls
                 cmpTmp += ":";
                 if (!rcv.Contains(cmpTmp)) return true;
                 //Set Operator Class
-                txtOPW.Invoke(new MethodInvoker(() => { txtOPW.Text = OperatorClass.Value2StrClass(OperatorClass.Str2ValueClass(cmpTmp)); }));
+                txtOPW.Invoke(new MethodInvoker(() => { txtOPW.Text = rcv.Substring(rcv.IndexOf(cmpTmp) + cmpTmp.Length); }));
                 // Invoke waits for the UI thread to run the delegate, so the read-back mark is
                 // shown only after the field has been written.
                 ptbOPW.Invoke(new MethodInvoker(() => { ptbOPW.Visible = true; }));
@@ -45,7 +43,7 @@ namespace G7707S.Src.UserControls
                 cmpTmp += ":";
                 if (!rcv.Contains(cmpTmp)) return true;
                 //Set TimeZone
-                cbbTZN.Invoke(new MethodInvoker(() => { cbbTZN.Text = TimeZoneClass.Value2StrClass(TimeZoneClass.Str2ValueClass(cmpTmp)); }));
+                cbbTZN.Invoke(new MethodInvoker(() => { cbbTZN.Text = rcv.Substring(rcv.IndexOf(cmpTmp) + cmpTmp.Length); }));
                 ptbTZN.Invoke(new MethodInvoker(() => { ptbTZN.Visible = true; }));
                 return true;
             }

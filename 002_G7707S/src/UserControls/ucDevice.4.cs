@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using G7707S.Services;
 
 #endregion
 

@@ -289,7 +289,7 @@ namespace G7707S.Src.UserControls
             // Each condition box has its own list of models. The Stop and International Roaming
             // boxes are never changed here. Call this again when the model changes, so each box's
             // Enabled state matches the connected model.
-            if (model == ModelEnum.UnknownModel || model == ModelEnum.G626Model || model == ModelEnum.G828Model)
+            if (model == ModelEnum.G606Model || model == ModelEnum.G626Model || model == ModelEnum.G828Model)
             {                
                 chbDNU2.Enabled = false;
             }
@@ -315,7 +315,7 @@ namespace G7707S.Src.UserControls
                 chbDNU4.Enabled = false;
             }
 
-            if (model == ModelEnum.UnknownModel || model == ModelEnum.G626Model || model == ModelEnum.G626IModel || model == ModelEnum.G737Model || model == ModelEnum.G828Model || model == ModelEnum.G828IModel)
+            if (model == ModelEnum.G606Model || model == ModelEnum.G626Model || model == ModelEnum.G626IModel || model == ModelEnum.G737Model || model == ModelEnum.G828Model || model == ModelEnum.G828IModel)
             {
                 chbDNU5.Enabled = false;
             }

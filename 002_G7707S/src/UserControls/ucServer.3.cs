@@ -345,7 +345,7 @@ namespace G7707S.Src.UserControls
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel
                 || model == ModelEnum.G737Model
                 || model == ModelEnum.G828Model || model == ModelEnum.G828IModel
-                || model == ModelEnum.Unknown || model == ModelEnum.G777Model 
+                || model == ModelEnum.G606Model || model == ModelEnum.G777Model 
                 || model == ModelEnum.G787Model ||  model == ModelEnum.G71Model
                 || model == ModelEnum.G717Model)
             {
@@ -359,7 +359,7 @@ namespace G7707S.Src.UserControls
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel
                 || model == ModelEnum.G737Model
                 || model == ModelEnum.G828Model || model == ModelEnum.G828IModel
-                || model == ModelEnum.Unknown)
+                || model == ModelEnum.G606Model)
             {
                 setTCP_UDPChannelEnable(false);
             }
@@ -371,7 +371,7 @@ namespace G7707S.Src.UserControls
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel
                 || model == ModelEnum.G737Model
                 || model == ModelEnum.G828Model || model == ModelEnum.G828IModel
-                || model == ModelEnum.Unknown)
+                || model == ModelEnum.G606Model)
             {
                 // Relies on these combo boxes holding one base item; the extra item sits at index
                 // 1.
@@ -393,7 +393,7 @@ namespace G7707S.Src.UserControls
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel
                 || model == ModelEnum.G737Model
                 || model == ModelEnum.G828Model || model == ModelEnum.G828IModel
-                || model == ModelEnum.Unknown)
+                || model == ModelEnum.G606Model)
             {
                 // These combo boxes hold two base items; the extra item sits at index 2.
                 if (cbbTPM0Fm.Items.Count == 2)

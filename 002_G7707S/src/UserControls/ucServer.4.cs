@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using G7707S.cls;
 using System.Xml;
 using System.Threading;
 
@@ -429,9 +428,8 @@ namespace G7707S.Src.UserControls
                     }
                 }
                 sr.Close();
+                return find;
             }
- 
-            return find;
 
         }
          

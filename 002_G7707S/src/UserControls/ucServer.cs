@@ -430,10 +430,9 @@ namespace G7707S.Src.UserControls
         #region ----- Variable -----
 
         /// <summary>
-        /// Taken from a static accessor at construction, so every instance of this panel talks to
-        /// the same form object rather than creating its own.
+        /// Set by the constructor to the form that owns this panel.
         /// </summary>
-        private G777Form m_g777Form = G777Form.GetInstance();
+        private G777Form m_g777Form = null;
         /// <summary>
         /// The write list and the read list are kept apart, so a read does not overwrite what is
         /// queued for writing, and the reverse.

@@ -260,7 +260,7 @@ namespace G7707S.Src.UserControls
 
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel || 
                 model == ModelEnum.G737Model || model == ModelEnum.G828Model || 
-                model == ModelEnum.G828IModel || model == ModelEnum.G7707Model)
+                model == ModelEnum.G828IModel || model == ModelEnum.G606Model)
             {
                 // The count checks keep the add and remove idempotent, so switching models
                 // repeatedly never duplicates or drops the third entry.
@@ -297,7 +297,7 @@ namespace G7707S.Src.UserControls
 
             setEspecialChbCmdMaskEnable(model);
 
-            if (model == ModelEnum.G7707Model)
+            if (model == ModelEnum.G606Model)
             {
                 setPhoneCallInEnable(true);
                 SetVoiceMonitorNoVMM(true);
@@ -308,12 +308,12 @@ namespace G7707S.Src.UserControls
                 SetVoiceMonitorNoVMM(false);
             }
 
-            if (model == ModelEnum.G7707Model || model == ModelEnum.G717Model)
+            if (model == ModelEnum.G606Model || model == ModelEnum.G717Model)
             {
                 SetQuickDialNoListEnable(true);
 
                 // currently,no 3rd quick call support
-                if (model == ModelEnum.G7707Model)
+                if (model == ModelEnum.G606Model)
                 {
                     chbFCL2.Enabled = false;
                     txtFCL2.Enabled = false;
@@ -454,7 +454,7 @@ namespace G7707S.Src.UserControls
             // branch reassigns several positions and adds switches at 61 to 64.
             if (model == ModelEnum.G626Model || model == ModelEnum.G626IModel ||
                 model == ModelEnum.G737Model || model == ModelEnum.G828Model ||
-                model == ModelEnum.G828IModel || model == ModelEnum.G7707Model)
+                model == ModelEnum.G828IModel || model == ModelEnum.G606Model)
             {
                 marks[0] = 1; marks[1] = 2; marks[2] = 3;
                 marks[3] = 4; marks[4] = 5; marks[5] = 6;
@@ -570,7 +570,7 @@ namespace G7707S.Src.UserControls
                            VOI_MARK, FCL_MARK};
                 defSerial = ms;
             }
-            else if (model == ModelEnum.G7707Model)
+            else if (model == ModelEnum.G606Model)
             {
                 int[] ms = { IMM_MARK, BAT_MARK, VIB_MARK, FIB_MARK, 
                              SAF_MARK, ARM_MARK};

@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using G7707S;
+
+namespace G7707S.Tests
+{
+    /// <summary>
+    /// Runs G777Form as the program does (Application.Run on an STA thread) and reaches its
+    /// controls through Invoke; message boxes are forms of their own under Mono.
+    /// </summary>
+    public sealed class FormHost : IDisposable
+    {
+        public G777Form Form { get; private set; }
+        private readonly Thread thread;
+
+        public FormHost(Action<G777Form> beforeRun = null)
+        {
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Exception failure = null;
+            thread = new Thread(() =>
+            {
+                try
+                {
+                    Form = new G777Form();
+                    if (beforeRun != null)
+                        beforeRun(Form);
+                    Form.Shown += (s, e) => shown.Set();
+                    Application.Run(Form);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                    shown.Set();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            if (!shown.WaitOne(60000))
+                throw new TimeoutException("the main window did not open");
+            if (failure != null)
+                throw failure;
+        }
+
+        public T Ui<T>(Func<T> f) { return (T)Form.Invoke(f); }
+
+        public void Ui(Action a) { Form.Invoke(a); }
+
+        /// <summary>A control of the form or of one of its pages, by name.</summary>
+        public T Find<T>(string name) where T : Control
+        {
+            return Ui(() => (T)Form.Controls.Find(name, true).Single());
+        }
+
+        public static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static void SetField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+        }
+
+        public void Click(string buttonName)
+        {
+            Button button = Find<Button>(buttonName);
+            Ui(() => button.PerformClick());
+        }
+
+        /// <summary>Calls a private handler of the form or a page, on the UI thread.</summary>
+        public void Handler(object target, string name)
+        {
+            MethodInfo m = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui(() => m.Invoke(target, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>Starts a private handler that may block on a dialog; returns its task.</summary>
+        public System.Threading.Tasks.Task HandlerAsync(object target, string name)
+        {
+            return System.Threading.Tasks.Task.Run(() => Handler(target, name));
+        }
+
+        private IEnumerable<Form> Boxes()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList();
+        }
+
+        /// <summary>Waits for a message box (or dialog), closes it and returns its text.</summary>
+        public string CloseBox(int timeoutMs = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                Form box = Boxes().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                if (box != null)
+                {
+                    FieldInfo message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    string text = message != null ? (string)message.GetValue(box)
+                        : (string)box.Invoke(new Func<string>(() => string.Join("|", AllTexts(box))));
+                    box.Invoke(new Action(() => box.Close()));
+                    Thread.Sleep(200);
+                    return text;
+                }
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        /// <summary>Closes every message box that comes within the time and returns their texts.</summary>
+        public List<string> CloseBoxes(int quietMs = 3000)
+        {
+            List<string> texts = new List<string>();
+            string text;
+            while ((text = CloseBox(quietMs)) != null)
+                texts.Add(text);
+            return texts;
+        }
+
+        private static IEnumerable<string> AllTexts(Control c)
+        {
+            yield return c.Text;
+            foreach (Control child in c.Controls)
+                foreach (string t in AllTexts(child))
+                    yield return t;
+        }
+
+        /// <summary>Waits until the condition holds, read on the UI thread.</summary>
+        public bool WaitFor(Func<bool> condition, int timeoutMs = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                if (Ui(condition))
+                    return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                foreach (Form box in Boxes())
+                    box.Invoke(new Action(() => box.Close()));
+                Ui(() => Form.Close());
+            }
+            catch (Exception)
+            {
+            }
+            thread.Join(10000);
+        }
+    }
+}
