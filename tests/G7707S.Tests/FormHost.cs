@@ -19,6 +19,7 @@ namespace G7707S.Tests
 
         public FormHost(Action<G777Form> beforeRun = null)
         {
+            MonoSerial.SerialPatches.Apply();
             ManualResetEvent shown = new ManualResetEvent(false);
             Exception failure = null;
             thread = new Thread(() =>
@@ -127,6 +128,20 @@ namespace G7707S.Tests
             foreach (Control child in c.Controls)
                 foreach (string t in AllTexts(child))
                     yield return t;
+        }
+
+        /// <summary>Waits for the login to end: the identity read and CONNECT set.</summary>
+        public void WaitConnected()
+        {
+            if (!WaitFor(() => Form.CONNECT, 30000))
+                throw new TimeoutException("the tracker did not log in");
+        }
+
+        /// <summary>The page on the main tab of that index.</summary>
+        public T Page<T>() where T : UserControl
+        {
+            return Ui(() => Form.Controls.Find("tcMain", true).Cast<TabControl>().Single()
+                .TabPages.Cast<TabPage>().SelectMany(p => p.Controls.OfType<T>()).Single());
         }
 
         /// <summary>Waits until the condition holds, read on the UI thread.</summary>
