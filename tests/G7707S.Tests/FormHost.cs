@@ -67,10 +67,29 @@ namespace G7707S.Tests
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
         }
 
+        /// <summary>A control of one page, by name.</summary>
+        public T Find<T>(Control page, string name) where T : Control
+        {
+            return Ui(() => (T)page.Controls.Find(name, true).Single());
+        }
+
         public void Click(string buttonName)
         {
             Button button = Find<Button>(buttonName);
             Ui(() => button.PerformClick());
+        }
+
+        /// <summary>Clicks a button of one page (each page has its own btRead, btWrite, btAll).</summary>
+        public void Click(Control page, string buttonName)
+        {
+            Button button = Find<Button>(page, buttonName);
+            Ui(() => button.PerformClick());
+        }
+
+        /// <summary>Shows a page of the main tab control, as a user's click on its tab does.</summary>
+        public void SelectPage(int index)
+        {
+            Ui(() => Form.Controls.Find("tcMain", true).Cast<TabControl>().Single().SelectedIndex = index);
         }
 
         /// <summary>Calls a private handler of the form or a page, on the UI thread.</summary>
