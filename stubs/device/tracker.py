@@ -22,6 +22,9 @@ ESC_LOGIN = ESC_STOP + b"\x0f\x0f\x0f"
 
 # Factory values of the settings whose page parsers reject an empty value.
 FACTORY = {
+    "DMD": "0",
+    "DST": "0",
+    "PSM": "0",
     "VMM": "00",
     "UCM": "0" * 16,
     "UAM": "0000;0;2;0",
@@ -88,9 +91,6 @@ class Tracker:
         if name == "OPW":
             self.password = value
         self.settings[name] = value
-        if name == "UGP" and value in ("1", "2"):
-            self.streaming = int(value)
-            self.next_stream = time.time() + 1
         return ["%s:%s" % (name, value)]
 
     def read(self, name):
@@ -115,15 +115,21 @@ class Tracker:
 
     # ----- bytes in, lines out -----
     def feed(self, data):
-        """ESC ESC ESC stops the data stream; SI SI SI (sent after it to log in) asks for the
-        password; other bytes are command lines ending in CR."""
+        """ESC ESC ESC leaves OEM mode: with UGP 1 or 2 the data stream starts, and the next
+        ESC ESC ESC stops it; SI SI SI (sent after it to log in) asks for the password; other
+        bytes are command lines ending in CR."""
         out = []
         self.inbuf += data
         while ESC_STOP in self.inbuf or ESC_LOGIN[3:] in self.inbuf:
             stop, login = self.inbuf.find(ESC_STOP), self.inbuf.find(ESC_LOGIN[3:])
             if stop >= 0 and (login < 0 or stop < login):
                 self.inbuf = self.inbuf[:stop] + self.inbuf[stop + 3:]
-                self.streaming = 0
+                if self.streaming:
+                    self.streaming = 0
+                elif self.logged_in and self.settings.get("UGP") in ("1", "2"):
+                    self.logged_in = False
+                    self.streaming = int(self.settings["UGP"])
+                    self.next_stream = time.time() + 1
             else:
                 self.inbuf = self.inbuf[:login] + self.inbuf[login + 3:]
                 self.logged_in = False

@@ -73,23 +73,37 @@ namespace G7707S.Tests
             return Ui(() => (T)page.Controls.Find(name, true).Single());
         }
 
+        /// <summary>Clicks a button; returns once the click was handled or a message box it showed is open.</summary>
         public void Click(string buttonName)
         {
-            Button button = Find<Button>(buttonName);
-            Ui(() => button.PerformClick());
+            Press(Find<Button>(buttonName));
         }
 
         /// <summary>Clicks a button of one page (each page has its own btRead, btWrite, btAll).</summary>
         public void Click(Control page, string buttonName)
         {
-            Button button = Find<Button>(page, buttonName);
-            Ui(() => button.PerformClick());
+            Press(Find<Button>(page, buttonName));
+        }
+
+        private void Press(Button button)
+        {
+            Do(() => button.PerformClick());
+        }
+
+        /// <summary>Runs a user's action on the UI thread; returns once it is done or a message box it showed is open.</summary>
+        public void Do(Action action)
+        {
+            IAsyncResult done = Form.BeginInvoke(action);
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done.IsCompleted && DateTime.Now < end && !Boxes().Any(f => f.Visible))
+                Thread.Sleep(50);
         }
 
         /// <summary>Shows a page of the main tab control, as a user's click on its tab does.</summary>
         public void SelectPage(int index)
         {
-            Ui(() => Form.Controls.Find("tcMain", true).Cast<TabControl>().Single().SelectedIndex = index);
+            TabControl tcMain = Find<TabControl>("tcMain");
+            Do(() => tcMain.SelectedIndex = index);
         }
 
         /// <summary>Calls a private handler of the form or a page, on the UI thread.</summary>
@@ -129,6 +143,20 @@ namespace G7707S.Tests
                 Thread.Sleep(100);
             }
             return null;
+        }
+
+        /// <summary>Waits for the file dialog to open, types the path into it and presses its Save/Open button.</summary>
+        public void AnswerFileDialog(FileDialog dialog, string path)
+        {
+            BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            Form form = (Form)typeof(FileDialog).GetField("form", any).GetValue(dialog);
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!(form.IsHandleCreated && form.Visible) && DateTime.Now < end)
+                Thread.Sleep(100);
+            Thread.Sleep(300);
+            ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog);
+            Button ok = (Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dialog);
+            form.Invoke(new Action(() => { name.Text = path; ok.PerformClick(); }));
         }
 
         /// <summary>Closes every message box that comes within the time and returns their texts.</summary>

@@ -206,7 +206,7 @@ namespace G7707S.Src.UserControls
                 if (value.GetLength(0) == 3)
                 {
                     this.nudGRCRecFre.Invoke(new MethodInvoker(() => this.nudGRCRecFre.Value = Convert.ToInt32(value[0])));
-                    this.nudGRCAccThre.Invoke(new MethodInvoker(()=>this.nudGRCAccThre.Value=Convert.ToInt32(value[1])));
+                    this.nudGRCAccThre.Invoke(new MethodInvoker(()=>this.nudGRCAccThre.Value=Convert.ToDecimal(value[1]) / DEVICE_COMM_OUTPUT_MODE));
                     this.nudGRCJudNum.Invoke(new MethodInvoker(()=>this.nudGRCJudNum.Value=Convert.ToInt32(value[2])));
                 }
                 else
@@ -339,7 +339,7 @@ namespace G7707S.Src.UserControls
                 // Only values from 8600 to 10800 inclusive are shown. Anything outside returns
                 // false before the field changes.
                 if (iIndex < 8600 || iIndex > 10800) return false;
-                this.nudFDF.Invoke(new MethodInvoker(()=>this.nudFDF.Value=iIndex));
+                this.nudFDF.Invoke(new MethodInvoker(()=>this.nudFDF.Value=iIndex / 100m));
                 ptbFMF.Invoke(new MethodInvoker(() => { ptbFMF.Visible = true; }));
                 return true;
             }

@@ -181,9 +181,9 @@ namespace G7707S.Src.UserControls
                     if (rdbMOTEnable.Checked)
                     {
                         // Mode 2 is sent only when the mode list is enabled, which happens only
-                        // for G626 after movement detection is switched on, and its first entry is
+                        // for G626 after movement detection is switched on, and its second entry is
                         // chosen. Every other case of enabled detection sends 1.
-                        if (cbbMOTMode.Enabled && cbbMOTMode.SelectedIndex == 0)
+                        if (cbbMOTMode.Enabled && cbbMOTMode.SelectedIndex == 1)
                             writeStr += "MOT;2\r";
                         else
                             writeStr += "MOT;1\r";
@@ -217,8 +217,8 @@ namespace G7707S.Src.UserControls
                 {
                     #region g-force
                     // The threshold shown is scaled by DEVICE_COMM_OUTPUT_MODE before sending, so
-                    // the device receives a different value from the one displayed.
-                    m_g777Form.WriteLineToUart("GRC;" + nudGRCRecFre.Text + ";" + (nudGRCAccThre.Value * new decimal(DEVICE_COMM_OUTPUT_MODE)).ToString() + ";" + nudGRCJudNum.Text + "\r");
+                    // the device receives a whole number, ten times the one displayed.
+                    m_g777Form.WriteLineToUart("GRC;" + nudGRCRecFre.Text + ";" + ((int)(nudGRCAccThre.Value * DEVICE_COMM_OUTPUT_MODE)).ToString() + ";" + nudGRCJudNum.Text + "\r");
                     #endregion
                 }
 
