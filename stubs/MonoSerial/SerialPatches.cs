@@ -1,6 +1,7 @@
 // Stand-in for what Mono 6.8's System.IO.Ports.SerialPort lacks and Windows gives (shared/DESIGN.md):
 // DataReceived is never raised, ReceivedBytesThreshold throws NotImplementedException, ReadExisting
-// blocks when nothing waits, and opening a pseudo-terminal fails on the modem-line ioctl.
+// blocks when nothing waits, and opening a pseudo-terminal fails on the modem-line ioctl; and
+// Control.Invoke from those threads runs on the calling thread when the control has no window yet.
 // Apply() patches Mono's class with Lib.Harmony; the program's code is not changed.
 using System;
 using System.IO;
@@ -8,6 +9,7 @@ using System.IO.Ports;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Windows.Forms;
 using HarmonyLib;
 
 namespace MonoSerial
@@ -42,6 +44,7 @@ namespace MonoSerial
                 harmony.Patch(AccessTools.Method(port, "Open"), postfix: Hook("Opened"));
                 Type stream = port.Assembly.GetType("System.IO.Ports.SerialPortStream");
                 harmony.Patch(AccessTools.Method(stream, "SetSignal"), finalizer: Hook("SignalOnPty"));
+                harmony.Patch(AccessTools.PropertyGetter(typeof(Control), "InvokeRequired"), prefix: Hook("InvokeRequired"));
             }
         }
 
@@ -90,6 +93,24 @@ namespace MonoSerial
         private static void Reading(SerialPort __instance)
         {
             State(__instance).Read = true;
+        }
+
+        /// <summary>
+        /// The serial worker threads reach the controls through Invoke. Mono answers InvokeRequired
+        /// false for a control whose window is not made yet (a hidden status picture) and runs
+        /// the call on the worker thread; Windows asks the nearest parent that has its window.
+        /// </summary>
+        private static bool InvokeRequired(Control __instance, ref bool __result)
+        {
+            if (__instance.IsHandleCreated)
+                return true;
+            Control parent = __instance.Parent;
+            while (parent != null && !parent.IsHandleCreated)
+                parent = parent.Parent;
+            if (parent == null)
+                return true;
+            __result = parent.InvokeRequired;
+            return false;
         }
 
         /// <summary>A pseudo-terminal has no modem lines: its ENOTTY is not an error.</summary>

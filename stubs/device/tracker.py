@@ -79,7 +79,7 @@ class Tracker:
     def write(self, name, value):
         if name == "DIS" and len(value) == 1:
             return ["DIS:%s;%s" % (value, self.settings.get("DIS" + value, "0"))]
-        if name == "DIS":
+        if name == "DIS" and value[1:2] == ";" and value[:1].isalpha():
             channel, _, number = value.partition(";")
             self.settings["DIS" + channel] = number
             return ["DIS:" + value]

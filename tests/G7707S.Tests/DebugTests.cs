@@ -52,7 +52,7 @@ namespace G7707S.Tests
                 TabControl tabs = d.Get<TabControl>("tcDebug");
                 host.Ui(() => tabs.SelectedIndex = 1);
                 TabPage ugpTab = host.Ui(() => tabs.TabPages[1]);
-                Assert.Empty(d.RoundTrip(ugpTab, new[] { "chbUGP" }, () =>
+                Assert.Equal("", d.RoundTrip(ugpTab, new[] { "chbUGP" }, () =>
                 {
                     d.Get<ComboBox>("cbbUGP").SelectedIndex = 3;
                     d.Get<RadioButton>("rdbUGPAddTime").Checked = true;

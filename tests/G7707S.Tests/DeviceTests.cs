@@ -25,7 +25,7 @@ namespace G7707S.Tests
                 TabControl tabs = d.Get<TabControl>("tbcDevice");
                 TabPage software = host.Ui(() => tabs.TabPages[0]), hardware = host.Ui(() => tabs.TabPages[1]);
 
-                Assert.Empty(d.RoundTrip(software, new[] { "chbOPW", "chbTZN", "chbDST", "chbAGP", "chbMGE", "chbMGS", "chbPSM", "chbDMD" }, () =>
+                Assert.Equal("", d.RoundTrip(software, new[] { "chbOPW", "chbTZN", "chbDST", "chbAGP", "chbMGE", "chbMGS", "chbPSM", "chbDMD" }, () =>
                 {
                     d.Get<TextBox>("txtOPW").Text = "654321";
                     d.Get<ComboBox>("cbbTZN").SelectedIndex = 5;
@@ -37,7 +37,7 @@ namespace G7707S.Tests
                 }));
 
                 host.Ui(() => tabs.SelectedIndex = 1);
-                Assert.Empty(d.RoundTrip(hardware, new[] { "chbPKI", "chbIML", "chbIMS", "chbEPS", "chbEPB", "chbMTP", "chbAGN", "chbTON" }, () =>
+                Assert.Equal("", d.RoundTrip(hardware, new[] { "chbPKI", "chbIML", "chbIMS", "chbEPS", "chbEPB", "chbMTP", "chbAGN", "chbTON" }, () =>
                 {
                     d.Get<RadioButton>("rdbIMSDynImm").Checked = true;
                     d.Get<NumericUpDown>("nudIMSPowTime").Value = 3;
@@ -46,7 +46,7 @@ namespace G7707S.Tests
 
                 // the low sensitivity of movement detection (G626)
                 Model(host, ModelEnum.G626Model);
-                Assert.Empty(d.RoundTrip(hardware, new[] { "chbMOT" }, () =>
+                Assert.Equal("", d.RoundTrip(hardware, new[] { "chbMOT" }, () =>
                 {
                     d.Get<RadioButton>("rdbMOTEnable").Checked = true;
                     d.Get<ComboBox>("cbbMOTMode").SelectedIndex = 0;
@@ -54,11 +54,11 @@ namespace G7707S.Tests
 
                 // FM frequency in hundredths (G717)
                 Model(host, ModelEnum.G717Model);
-                Assert.Empty(d.RoundTrip(hardware, new[] { "chbFMF" }, () => d.Get<NumericUpDown>("nudFDF").Value = 98.75m));
+                Assert.Equal("", d.RoundTrip(hardware, new[] { "chbFMF" }, () => d.Get<NumericUpDown>("nudFDF").Value = 98.75m));
 
                 // g-force threshold in tenths (G7A7)
                 Model(host, ModelEnum.G7A7Model);
-                Assert.Empty(d.RoundTrip(hardware, new[] { "chbGRC" }, () => d.Get<NumericUpDown>("nudGRCAccThre").Value = 1.5m));
+                Assert.Equal("", d.RoundTrip(hardware, new[] { "chbGRC" }, () => d.Get<NumericUpDown>("nudGRCAccThre").Value = 1.5m));
             }
         }
 

@@ -159,9 +159,9 @@ namespace G7707S.Tests
         /// Ticks the named settings only, gives each of their controls a value (a list's second
         /// entry, a group's first choice) and then runs set; writes, clears the scope, reads back.
         /// Returns what went wrong: settings without their tick after the write or the read, and
-        /// controls of those settings whose value did not come back.
+        /// controls of those settings whose value did not come back; "" when all went well.
         /// </summary>
-        public List<string> RoundTrip(Control scope, string[] settings, Action set)
+        public string RoundTrip(Control scope, string[] settings, Action set)
         {
             string[] codes = settings.Select(n => n.Substring(n.StartsWith("chb") ? 3 : 2)).ToArray();
             Func<string, bool> ofSettings = name => name.Length > 0 && char.IsLower(name[0]) && codes.Any(code => name.Contains(code));
@@ -179,14 +179,15 @@ namespace G7707S.Tests
                 }
             });
             host.Ui(set);
-            Dictionary<string, string> written = Values(scope).Where(kv => ofSettings(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
+            HashSet<string> enabled = host.Ui(() => new HashSet<string>(All(scope).Where(c => c.Enabled).Select(c => c.Name)));
+            Dictionary<string, string> written = Values(scope).Where(kv => ofSettings(kv.Key) && enabled.Contains(kv.Key)).ToDictionary(kv => kv.Key, kv => kv.Value);
             List<string> wrong = Write(scope).Select(n => "write " + n).ToList();
             wrong.AddRange(host.CloseBoxes(500).Select(b => "box " + b));
             Clear(scope);
             wrong.AddRange(Read(scope).Select(n => "read " + n));
             wrong.AddRange(host.CloseBoxes(500).Select(b => "box " + b));
             wrong.AddRange(Differences(written, Values(scope)));
-            return wrong;
+            return string.Join("; ", wrong);
         }
 
         /// <summary>The names whose value differs between the two readings.</summary>

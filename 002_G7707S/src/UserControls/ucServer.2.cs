@@ -156,11 +156,11 @@ namespace G7707S.Src.UserControls
 					return true;
 				}
 				string ADMValue16 = rcv.Substring(rcv.IndexOf(cmp) + cmp.Length);
-				// The ADM value is hexadecimal, and each bit drives one checkbox: bit 0 drives
-				// ADM0 through bit 6 for ADM6. For example "5" is binary 101, which checks ADM0
-				// and ADM2 and clears the rest. Text that is not valid hex makes Convert.ToUInt32
-				// throw instead of returning false.
-				UInt32 u32ADMValue = Convert.ToUInt32( ADMValue16, 16 );
+				// The ADM value is hexadecimal; bits 0 and 1 (position and heartbeat) are always
+				// set, and each bit above drives one checkbox: bit 2 drives ADM0 through bit 8 for
+				// ADM6. For example "17" checks ADM0 and ADM2 and clears the rest. Text that is not
+				// valid hex makes Convert.ToUInt32 throw instead of returning false.
+				UInt32 u32ADMValue = Convert.ToUInt32( ADMValue16, 16 ) >> 2;
 				
 				//ADM0
 				if(chbADM0.Enabled)
