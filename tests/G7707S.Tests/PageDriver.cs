@@ -131,7 +131,7 @@ namespace G7707S.Tests
                     else if (c is TextBox && !(c.Parent is NumericUpDown)) values[c.Name] = c.Text;
                     else if (c is ComboBox) values[c.Name] = c.Text;
                     else if (c is RadioButton) values[c.Name] = ((RadioButton)c).Checked.ToString();
-                    else if (c is CheckBox && !selections.Contains(c)) values[c.Name] = ((CheckBox)c).Checked.ToString();
+                    else if (c is CheckBox && !selections.Contains(c) && !c.Name.EndsWith("All")) values[c.Name] = ((CheckBox)c).Checked.ToString();
                     else if (c is DateTimePicker) values[c.Name] = ((DateTimePicker)c).Value.ToString("HH:mm");
                 }
                 return values;

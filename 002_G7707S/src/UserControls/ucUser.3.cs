@@ -522,8 +522,8 @@ namespace G7707S.Src.UserControls
                     }
                     else
                     {
-                        // A set slot needs a key letter plus a command longer than one character.
-                        // For example, "A12" is accepted, while "A1" is rejected.
+                        // A set slot needs a key letter, its separator and a command. For example,
+                        // "A;CMD0X" is accepted, while "A;" is rejected.
                         if (cmd.Length <= 2)
                         {
                             return false;
@@ -538,7 +538,7 @@ namespace G7707S.Src.UserControls
                         // i is captured by the lambdas and stays correct only because Invoke is
                         // synchronous and the method returns right after.
                         cbbKeys[i].Invoke(new MethodInvoker(() => { cbbKeys[i].Text = c_key.ToString(); }));
-                        txtCommands[i].Invoke(new MethodInvoker(() => { txtCommands[i].Text = cmd.Substring(1); }));
+                        txtCommands[i].Invoke(new MethodInvoker(() => { txtCommands[i].Text = cmd.Substring(2); }));
                     }
                     ptbShortCuts[i].Invoke(new MethodInvoker(() => { ptbShortCuts[i].Visible = true; }));
                     return true;
