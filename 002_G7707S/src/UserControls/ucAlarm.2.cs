@@ -1052,7 +1052,7 @@ namespace G7707S.Src.UserControls
                 }
             }
 
-            if (strVals[0].Length >= 4)
+            if (strVals[0].Length > 4)
             {
                 return false;
             }
