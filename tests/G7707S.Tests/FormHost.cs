@@ -20,6 +20,8 @@ namespace G7707S.Tests
         public FormHost(Action<G777Form> beforeRun = null)
         {
             MonoSerial.SerialPatches.Apply();
+            foreach (Form left in Boxes())
+                closed.Add(left);
             ManualResetEvent shown = new ManualResetEvent(false);
             Exception failure = null;
             thread = new Thread(() =>
@@ -119,23 +121,30 @@ namespace G7707S.Tests
             return System.Threading.Tasks.Task.Run(() => Handler(target, name));
         }
 
+        private readonly HashSet<Form> closed = new HashSet<Form>();
+
         private IEnumerable<Form> Boxes()
         {
-            return Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList();
+            return Application.OpenForms.Cast<Form>().Where(f => !(f is G777Form)).ToList();
         }
 
-        /// <summary>Waits for a message box (or dialog), closes it and returns its text.</summary>
-        public string CloseBox(int timeoutMs = 20000)
+        /// <summary>
+        /// Waits for a message box (or dialog), closes it and returns its text; readMs is how long
+        /// the user reads it before pressing OK.
+        /// </summary>
+        public string CloseBox(int timeoutMs = 20000, int readMs = 0)
         {
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (DateTime.Now < end)
             {
-                Form box = Boxes().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+                Form box = Boxes().FirstOrDefault(f => f.IsHandleCreated && f.Visible && !closed.Contains(f));
                 if (box != null)
                 {
+                    closed.Add(box);
                     FieldInfo message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     string text = message != null ? (string)message.GetValue(box)
                         : (string)box.Invoke(new Func<string>(() => string.Join("|", AllTexts(box))));
+                    Thread.Sleep(readMs);
                     box.Invoke(new Action(() => box.Close()));
                     Thread.Sleep(200);
                     return text;
