@@ -1,8 +1,8 @@
-// Launcher for the MonoSerial stand-in: applies the SerialPort patches, then runs the Main of the
-// program named on the command line (default G7707S.exe beside this file) in this process.
+// Launcher for the MonoSerial stand-in: runs the program named on the command line (default
+// G7707S.exe beside this file) in an application domain of its own, with the program's folder and
+// configuration file, after applying the SerialPort patches there.
 using System;
 using System.IO;
-using System.Reflection;
 
 namespace MonoSerial
 {
@@ -11,13 +11,16 @@ namespace MonoSerial
         [STAThread]
         static int Main(string[] args)
         {
-            SerialPatches.Apply();
             string exe = args.Length > 0 ? Path.GetFullPath(args[0])
                 : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "G7707S.exe");
-            AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", exe + ".config");
-            MethodInfo main = Assembly.LoadFrom(exe).EntryPoint;
-            object result = main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { new string[0] });
-            return result is int ? (int)result : 0;
+            AppDomainSetup setup = new AppDomainSetup
+            {
+                ApplicationBase = Path.GetDirectoryName(exe),
+                ConfigurationFile = exe + ".config",
+            };
+            AppDomain program = AppDomain.CreateDomain(Path.GetFileNameWithoutExtension(exe), null, setup);
+            program.DoCallBack(SerialPatches.Apply);
+            return program.ExecuteAssembly(exe);
         }
     }
 }

@@ -43,8 +43,10 @@ namespace G7707S.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            if (!shown.WaitOne(60000))
-                throw new TimeoutException("the main window did not open");
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!shown.WaitOne(100) && !Boxes().Any(f => f.Visible && !closed.Contains(f)))
+                if (DateTime.Now > end)
+                    throw new TimeoutException("the main window did not open");
             if (failure != null)
                 throw failure;
         }
