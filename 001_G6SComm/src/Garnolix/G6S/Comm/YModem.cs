@@ -425,9 +425,9 @@ namespace Garnolix.G6S.Comm
                         }
 
                         // This check uses the block number from before the increment. Example:
-                        // with a 2048-byte file, block 2 gives 2048, which is not greater than
-                        // 2048, so one extra block made of padding only is sent.
-                        if (pkNum++ * PacketSize > FILE_SIZE)
+                        // with a 2048-byte file, block 2 gives 2048, so the file ends there and
+                        // no block made of padding only is sent.
+                        if (pkNum++ * PacketSize >= FILE_SIZE)
                         {
                             return YMODEM_MODE.YM_MODE_END;
                         }
@@ -444,6 +444,7 @@ namespace Garnolix.G6S.Comm
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return YMODEM_MODE.YM_MODE_ERROR;
             }
             return YMODEM_MODE.YM_MODE_TRANSMIT;
         }
@@ -738,9 +739,11 @@ namespace Garnolix.G6S.Comm
             // Send C2
             buf[0] = YMODEM_C;
             serialPort.Write(buf, 0, 1);
-            // The closing empty block zero from the sender is read and then ignored without an
-            // ACK, so the result is always true once EOT has arrived.
+            // The closing empty block zero from the sender is read and ACKed, so the result is
+            // always true once EOT has arrived.
             recvCount = ReadUartPacket(ref buf, buf.GetLength(0));
+            buf[0] = YMODEM_ACK;
+            serialPort.Write(buf, 0, 1);
 
             return true;
         }
@@ -820,8 +823,8 @@ namespace Garnolix.G6S.Comm
             serialPort.Write(buf, 0, 1);
             while (locSize < fileSize)
             {
-                // retryCount is never reset, so this caps the total number of loop passes, whether
-                // they succeed or fail, at about 11.
+                // retryCount is reset after every good packet, so this caps the failed passes in a
+                // row at about 11.
                 if (retryCount++ > MAX_WAIT_COUNT)
                 {
                     return false;
@@ -849,6 +852,7 @@ namespace Garnolix.G6S.Comm
                         buf[0] = YMODEM_ACK;
                         serialPort.Write(buf, 0, 1);
                         pkNum++;
+                        retryCount = 0;
                     }
                 }
             }
@@ -915,7 +919,7 @@ namespace Garnolix.G6S.Comm
             int curSave = 0;
             if (buf[0] == YMODEM_SOH)
             {
-                if (buf.GetLength(0) != YMODEM_SOH_SIZE + 5)
+                if (buf.GetLength(0) < YMODEM_SOH_SIZE + 5)
                 {
                     return false;
                 }
@@ -934,7 +938,7 @@ namespace Garnolix.G6S.Comm
             }
             else if (buf[0] == YMODEM_STX)
             {
-                if (buf.GetLength(0) != YMODEM_STX_SIZE + 5)
+                if (buf.GetLength(0) < YMODEM_STX_SIZE + 5)
                 {
                     return false;
                 }
@@ -1002,9 +1006,8 @@ namespace Garnolix.G6S.Comm
                 return false;
             }
 
-            // The block number is compared as a full int, so an expected number above 255 never
-            // matches the byte received.
-            if (buf[1] != locNum || (buf[1] + buf[2]) != 0xFF)
+            // The block number is compared as a byte, so block 256 matches the 0 received.
+            if (buf[1] != (byte)locNum || (buf[1] + buf[2]) != 0xFF)
             {
                 return false;
             }
