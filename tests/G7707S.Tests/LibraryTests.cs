@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using G6SComm.Src;
-using G7707S.Src.UserControls;
 using Garnolix.G6S.Comm;
 using Xunit;
 
