@@ -7,12 +7,6 @@ namespace G7707S.Tests
     [Collection("UI")]
     public class AlarmDynamicObdTests
     {
-        private static void Model(FormHost host, ModelEnum model)
-        {
-            ComboBox models = host.Find<ComboBox>("cbbModel");
-            host.Ui(() => models.SelectedIndex = (int)model);
-        }
-
         [Fact]
         public void AlarmSettingsAndMasksWriteAndReadBackForEachLayout()
         {
@@ -36,7 +30,7 @@ namespace G7707S.Tests
 
                 foreach (ModelEnum model in new[] { ModelEnum.G828Model, ModelEnum.G737Model, ModelEnum.G797Model })
                 {
-                    Model(host, model);
+                    host.Model(model);
                     host.Ui(() => tabs.SelectedIndex = 1);
                     Assert.Equal("", d.RoundTrip(masks, new[] { "chbUAM", "chbAAM", "chbTAM", "chbDAM" }, () =>
                     {

@@ -7,12 +7,6 @@ namespace G7707S.Tests
     [Collection("UI")]
     public class DeviceTests
     {
-        private static void Model(FormHost host, ModelEnum model)
-        {
-            ComboBox models = host.Find<ComboBox>("cbbModel");
-            host.Ui(() => models.SelectedIndex = (int)model);
-        }
-
         [Fact]
         public void DeviceSettingsOnBothTabsWriteAndReadBack()
         {
@@ -45,7 +39,7 @@ namespace G7707S.Tests
                 }));
 
                 // the low sensitivity of movement detection (G626)
-                Model(host, ModelEnum.G626Model);
+                host.Model(ModelEnum.G626Model);
                 Assert.Equal("", d.RoundTrip(hardware, new[] { "chbMOT" }, () =>
                 {
                     d.Get<RadioButton>("rdbMOTEnable").Checked = true;
@@ -53,11 +47,11 @@ namespace G7707S.Tests
                 }));
 
                 // FM frequency in hundredths (G717)
-                Model(host, ModelEnum.G717Model);
+                host.Model(ModelEnum.G717Model);
                 Assert.Equal("", d.RoundTrip(hardware, new[] { "chbFMF" }, () => d.Get<NumericUpDown>("nudFDF").Value = 98.75m));
 
                 // g-force threshold in tenths (G7A7)
-                Model(host, ModelEnum.G7A7Model);
+                host.Model(ModelEnum.G7A7Model);
                 Assert.Equal("", d.RoundTrip(hardware, new[] { "chbGRC" }, () => d.Get<NumericUpDown>("nudGRCAccThre").Value = 1.5m));
             }
         }
@@ -67,7 +61,7 @@ namespace G7707S.Tests
         {
             using (FormHost host = new FormHost())
             {
-                Model(host, ModelEnum.G71Model);
+                host.Model(ModelEnum.G71Model);
                 PageDriver d = new PageDriver(host, host.Page<ucDevice>());
                 d.Click("btAll");
                 Assert.All(d.Settings(d.Page), s => Assert.Equal(host.Ui(() => s.Item1.Enabled), host.Ui(() => s.Item1.Checked)));

@@ -195,7 +195,14 @@ namespace G7707S.Tests
                 throw new TimeoutException("the tracker did not log in");
         }
 
-        /// <summary>The page on the main tab of that index.</summary>
+        /// <summary>Picks a model in the Device Model list, as a user does.</summary>
+        public void Model(ModelEnum model)
+        {
+            ComboBox models = Find<ComboBox>("cbbModel");
+            Ui(() => models.SelectedIndex = (int)model);
+        }
+
+        /// <summary>The page of its type on the main tab control.</summary>
         public T Page<T>() where T : UserControl
         {
             return Ui(() => Form.Controls.Find("tcMain", true).Cast<TabControl>().Single()

@@ -7,12 +7,6 @@ namespace G7707S.Tests
     [Collection("UI")]
     public class UserTests
     {
-        private static void Model(FormHost host, ModelEnum model)
-        {
-            ComboBox models = host.Find<ComboBox>("cbbModel");
-            host.Ui(() => models.SelectedIndex = (int)model);
-        }
-
         /// <summary>A click on a shortcut's key list fills it with the keys not taken.</summary>
         private static void OpenKeys(FormHost host, ComboBox keys)
         {
@@ -65,7 +59,7 @@ namespace G7707S.Tests
                     d.Get<TextBox>("txtHOT14").Text = "120";
                 }));
 
-                Model(host, ModelEnum.G717Model);
+                host.Model(ModelEnum.G717Model);
                 Assert.Equal("", d.RoundTrip(monitor, new[] { "chbFCL0", "chbFCL2" }, () =>
                 {
                     d.Get<TextBox>("txtFCL0").Text = "13300133000";
@@ -98,7 +92,7 @@ namespace G7707S.Tests
         {
             using (FormHost host = new FormHost())
             {
-                Model(host, ModelEnum.G717Model);
+                host.Model(ModelEnum.G717Model);
                 PageDriver d = new PageDriver(host, host.Page<ucUser>());
                 host.SelectPage(2);
                 d.Click("btAll");
