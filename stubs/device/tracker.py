@@ -152,7 +152,7 @@ class Tracker:
         return ["%s:%s" % (name, self.settings.get(name, ""))]
 
     def stream_line(self):
-        if self.streaming == 1:
+        if self.streaming == 2:
             return "$GPRMC,%s,A,2232.1234,N,11404.5678,E,0.0,0.0,141226,,,A*6A" % time.strftime("%H%M%S.00")
         return "+CSQ: 23,0 %s" % time.strftime("%H:%M:%S")
 

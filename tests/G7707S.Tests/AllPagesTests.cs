@@ -27,7 +27,7 @@ namespace G7707S.Tests
         }
 
         [Fact]
-        public void WriteAllThenReadAllSucceed()
+        public void WriteAllThenReadAllOfEverySettingSucceed()
         {
             using (TrackerProcess tracker = new TrackerProcess())
             using (FormHost host = new FormHost())
@@ -37,6 +37,7 @@ namespace G7707S.Tests
                 host.Click("btWriteAll");
                 Assert.Equal("Write All Parameters Finish.", host.CloseBox(readMs: 2000));
                 Assert.Equal("Write All Parameters Successfully", host.CloseBox());
+                host.Ui(() => host.Find<CheckBox>("chbMainAll").Checked = true);
                 host.Click("btReadAll");
                 Assert.Equal("Read All Parameters Finish.", host.CloseBox(readMs: 2000));
                 Assert.Equal("Read All Parameters Successfully", host.CloseBox());

@@ -59,7 +59,7 @@ namespace G7707S.Tests
                 }));
 
                 // GPS data: the tool leaves OEM mode and the tracker's stream shows until Exit Page
-                d.Set(() => d.Get<ComboBox>("cbbUGP").SelectedIndex = 1);
+                d.Set(() => d.Get<ComboBox>("cbbUGP").SelectedIndex = 2);
                 Assert.Empty(d.Write(ugpTab));
                 TextBox log = d.Get<TextBox>("txtDebug");
                 Assert.True(host.WaitFor(() => log.Text.Contains("$GPRMC")));
