@@ -1,10 +1,12 @@
 // Stand-in for Microsoft.Office.Interop.Excel: Excel is a host program and Mono has no COM.
-// Only the members MultiLangAssistant calls; the cells of each sheet are held in memory,
-// nothing is read from or written to a workbook file.
+// Only the members MultiLangAssistant calls; the workbooks are the real .xlsx files, read and
+// written with the served package ClosedXML.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using ClosedXML.Excel;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -41,57 +43,75 @@ namespace Microsoft.Office.Interop.Excel
             object writeResPassword, object ignoreReadOnlyRecommended, object origin, object delimiter, object editable,
             object notify, object converter, object addToMru, object local, object corruptLoad)
         {
-            Workbook work = new Workbook { FullName = fileName };
+            Workbook work = new Workbook(new XLWorkbook(fileName));
             open.Add(work);
             return work;
         }
 
         public Workbook Add(object template)
         {
-            Workbook work = new Workbook();
+            XLWorkbook book = new XLWorkbook();
+            book.Worksheets.Add("Sheet1");
+            Workbook work = new Workbook(book);
             open.Add(work);
             return work;
         }
 
-        public void Close() { open.Clear(); }
+        public void Close()
+        {
+            foreach (Workbook work in open)
+                work.Close(null, null, null);
+            open.Clear();
+        }
     }
 
     public class Workbook
     {
-        public string FullName;
-        public Sheets Worksheets { get; } = new Sheets();
+        private readonly XLWorkbook book;
+
+        internal Workbook(XLWorkbook book)
+        {
+            this.book = book;
+        }
+
+        /// <summary>Sheets are numbered from 1.</summary>
+        public Sheets Worksheets { get { return new Sheets(book); } }
 
         public void SaveAs(object fileName, object fileFormat, object password, object writeResPassword,
             object readOnlyRecommended, object createBackup, XlSaveAsAccessMode accessMode, object conflictResolution,
             object addToMru, object textCodepage, object textVisualLayout, object local)
         {
-            FullName = fileName.ToString();
+            book.SaveAs(fileName.ToString());
         }
 
-        public void Save() { }
+        public void Save() { book.Save(); }
 
-        public void Close(object saveChanges, object fileName, object routeWorkbook) { }
+        public void Close(object saveChanges, object fileName, object routeWorkbook) { book.Dispose(); }
     }
 
     public class Sheets
     {
-        private readonly Worksheet first = new Worksheet();
+        private readonly XLWorkbook book;
 
-        /// <summary>Sheets are numbered from 1; the stand-in holds one.</summary>
+        internal Sheets(XLWorkbook book)
+        {
+            this.book = book;
+        }
+
         public object this[object index]
         {
-            get
-            {
-                if (Convert.ToInt32(index) != 1)
-                    throw new ArgumentOutOfRangeException("index");
-                return first;
-            }
+            get { return new Worksheet(book.Worksheet(Convert.ToInt32(index))); }
         }
     }
 
     public class Worksheet
     {
-        internal readonly Dictionary<long, Range> cells = new Dictionary<long, Range>();
+        internal readonly IXLWorksheet sheet;
+
+        internal Worksheet(IXLWorksheet sheet)
+        {
+            this.sheet = sheet;
+        }
 
         public Range Cells { get { return new Range(this, 1, 1); } }
         public Range Rows { get { return new Range(this, 1, 1); } }
@@ -100,28 +120,24 @@ namespace Microsoft.Office.Interop.Excel
         {
             get
             {
-                int last = 0;
-                foreach (Range cell in cells.Values)
-                    if (cell.Value2 != null)
-                        last = Math.Max(last, cell.Row);
-                return new Range(this, 1, 1) { rowCount = last };
+                IXLRow last = sheet.LastRowUsed();
+                return new Range(this, 1, 1) { rowCount = last == null ? 0 : last.RowNumber() };
             }
-        }
-
-        internal Range Cell(int row, int column)
-        {
-            long key = ((long)row << 32) | (uint)column;
-            Range cell;
-            if (!cells.TryGetValue(key, out cell))
-                cells[key] = cell = new Range(this, row, column);
-            return cell;
         }
     }
 
+    /// <summary>The font of one cell; setting a member styles the cell.</summary>
     public class Font
     {
-        public object Bold;
-        public object Color;
+        private readonly IXLCell cell;
+
+        internal Font(IXLCell cell)
+        {
+            this.cell = cell;
+        }
+
+        public object Bold { set { cell.Style.Font.Bold = Convert.ToBoolean(value); } }
+        public object Color { set { cell.Style.Font.FontColor = XLColor.FromColor((System.Drawing.Color)value); } }
     }
 
     /// <summary>A range from (Row, Column); its indexer counts from 1 relative to that corner.</summary>
@@ -130,40 +146,44 @@ namespace Microsoft.Office.Interop.Excel
         private readonly Worksheet sheet;
         internal int rowCount = 1;
         internal bool wholeRow;
-        private object value;
 
         internal Range(Worksheet sheet, int row, int column)
         {
             this.sheet = sheet;
             Row = row;
             Column = column;
-            Font = new Font();
         }
 
         public int Row { get; private set; }
         public int Column { get; private set; }
-        public Font Font { get; private set; }
+        public Font Font { get { return new Font(Cell); } }
         public int Count { get { return rowCount; } }
         public Range Rows { get { return this; } }
         public Range Cells { get { return this; } }
 
-        /// <summary>A cell's own value; a whole row gives the values of its cells, as an array.</summary>
+        private IXLCell Cell { get { return sheet.sheet.Cell(Row, Column); } }
+
+        /// <summary>A cell's value, null when empty; a whole row gives the values of its used cells, as an array.
+        /// A text written with a leading apostrophe is kept as text, without the apostrophe, as Excel does.</summary>
         public object Value2
         {
             get
             {
-                if (!wholeRow)
-                    return ReferenceEquals(this, Corner) ? value : Corner.Value2;
-                List<object> values = new List<object>();
-                foreach (Range cell in sheet.cells.Values)
-                    if (cell.Row == Row)
-                        values.Add(cell.value);
-                return values.ToArray();
+                if (wholeRow)
+                    return sheet.sheet.Row(Row).CellsUsed().Select(cell => cell.Value).ToArray();
+                return Cell.IsEmpty() ? null : Cell.Value;
             }
-            set { if (ReferenceEquals(this, Corner)) this.value = value; else Corner.Value2 = value; }
+            set
+            {
+                string text = value as string;
+                if (value == null)
+                    Cell.Clear(XLClearOptions.Contents);
+                else if (text != null && text.StartsWith("'"))
+                    Cell.SetValue(text.Substring(1));
+                else
+                    Cell.Value = value;
+            }
         }
-
-        private Range Corner { get { return sheet.Cell(Row, Column); } }
 
         public dynamic get_Item(object rowIndex, object columnIndex)
         {
@@ -179,7 +199,7 @@ namespace Microsoft.Office.Interop.Excel
                 int row = Row + Convert.ToInt32(rowIndex) - 1;
                 if (columnIndex == null || columnIndex == Type.Missing)
                     return new Range(sheet, row, Column) { wholeRow = true };
-                return sheet.Cell(row, Column + Convert.ToInt32(columnIndex) - 1);
+                return new Range(sheet, row, Column + Convert.ToInt32(columnIndex) - 1);
             }
             set
             {

@@ -2,6 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using ClosedXML.Excel;
 using System.IO.Ports;
 using System.Threading;
 using System.Threading.Tasks;
@@ -92,14 +95,49 @@ namespace G7707S.Tests
             return path;
         }
 
-        [Fact]
-        public void ExportImportRoundTripOfTheTickedGroups()
+        /// <summary>Test data in the test's own folder.</summary>
+        private static string Data(string name)
         {
-            string template = WriteTemplate(), file = Path.GetTempFileName();
+            return Path.Combine(Path.GetDirectoryName(typeof(LibraryTests).Assembly.Location), "data", name);
+        }
+
+        /// <summary>A copy of a test workbook in the tools' folder (Application.StartupPath), under a name of its own.</summary>
+        private static string Input(string data, string prefix)
+        {
+            string name = prefix + data;
+            File.Copy(Data(data), Path.Combine(Application.StartupPath, name), true);
+            return name;
+        }
+
+        /// <summary>Runs a tool on the form's thread and presses OK on each box it shows; gives its result and the boxes' texts.</summary>
+        private static bool RunTool(FormHost host, Func<bool> tool, out List<string> boxes)
+        {
+            IAsyncResult run = host.Form.BeginInvoke(tool);
+            boxes = host.CloseBoxes(2000);
+            return (bool)host.Form.EndInvoke(run);
+        }
+
+        [Fact]
+        public void CreateExportXmlMakesTheTemplateWhoseGroupsExportImportRoundTrips()
+        {
+            Microsoft.ACE.OLEDB.AceOleDb.Apply();
+            string workbook = Input("ExportImport.xlsx", "g7707s-test-" + Guid.NewGuid().ToString("N"));
+            string template = Path.Combine(Application.StartupPath, ExportImportAssistant.XMLFileName), file = Path.GetTempFileName();
+            string folder = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Application.StartupPath);
             try
             {
                 using (FormHost host = new FormHost())
                 {
+                    ExportImportAssistant assistant = new ExportImportAssistant(host.Form);
+                    foreach (TabPage page in host.Find<TabControl>("tcMain").TabPages)
+                        assistant.AddWinTypeItem(page.Name);
+                    FormHost.SetField(assistant, "ExcelFileName", workbook);
+                    List<string> boxes;
+                    RunTool(host, () => { assistant.CreateExportXml(); return true; }, out boxes);
+                    Assert.Equal(new[] { "开始生成导入导出xml数据包", "导出成功" }, boxes);
+                    Assert.Equal(new[] { "GOF", "MGS" }, XDocument.Load(template).Root.Elements().Select(e => (string)e.Attribute("Name")));
+
                     TabControl tcMain = host.Find<TabControl>("tcMain");
                     ExportImport exportImport = new ExportImport();
                     host.Ui(() =>
@@ -126,8 +164,10 @@ namespace G7707S.Tests
             }
             finally
             {
+                Directory.SetCurrentDirectory(folder);
                 File.Delete(template);
                 File.Delete(file);
+                File.Delete(Path.Combine(Application.StartupPath, workbook));
             }
         }
 
@@ -156,6 +196,64 @@ namespace G7707S.Tests
             finally
             {
                 File.Delete(template);
+            }
+        }
+
+        [Fact]
+        public void TranslationRoundExportsTheUntranslatedRowRefusesARepeatedKeyMergesAndMakesTheLanguageFile()
+        {
+            Microsoft.ACE.OLEDB.AceOleDb.Apply();
+            string prefix = "g7707s-test-" + Guid.NewGuid().ToString("N");
+            string language = Input("Language.xlsx", prefix), repeated = Input("Repeated.xlsx", prefix);
+            Func<string, string> inFolder = name => Path.Combine(Application.StartupPath, name);
+            try
+            {
+                using (FormHost host = new FormHost())
+                {
+                    MultiLangAssistant assistant = new MultiLangAssistant();
+                    assistant.AddWinTypeItem(host.Form.Name);
+                    FormHost.SetField(assistant, "ExcelFileName", language);
+                    FormHost.SetField(assistant, "ExportExcelName", prefix + "Export.xlsx");
+                    FormHost.SetField(assistant, "XMLFileName", prefix + "Russian.xml");
+                    List<string> boxes;
+
+                    // only the row without a translation goes to the translator
+                    Assert.True(RunTool(host, assistant.CreateExcel, out boxes));
+                    Assert.Equal(new[] { "生成成功" }, boxes);
+                    using (XLWorkbook export = new XLWorkbook(inFolder(prefix + "Export.xlsx")))
+                    {
+                        IXLWorksheet sheet = export.Worksheet(1);
+                        Assert.Equal(new[] { "Key", "English", prefix + "Russian", "Mark" }, sheet.Row(1).Cells(1, 4).Select(c => c.GetString()));
+                        Assert.Equal(new[] { "0_0_btReadAll", "Read All" }, sheet.Row(2).Cells(1, 2).Select(c => c.GetString()));
+                        Assert.Equal(2, sheet.LastRowUsed().RowNumber());
+                        sheet.Cell(2, 3).Value = "Прочитать все";
+                        export.SaveAs(inFolder(prefix + "Returned.xlsx"));
+                    }
+
+                    // a returned workbook with a key twice is refused before the language workbook changes
+                    byte[] before = File.ReadAllBytes(inFolder(language));
+                    FormHost.SetField(assistant, "ExternalExportExcelName", repeated);
+                    Assert.False(RunTool(host, assistant.MergeExcel, out boxes));
+                    Assert.Equal(new[] { "合并前请先备份" + language, "0_0_btReadAll 存在重名", "合并失败" }, boxes);
+                    Assert.Equal(before, File.ReadAllBytes(inFolder(language)));
+
+                    FormHost.SetField(assistant, "ExternalExportExcelName", prefix + "Returned.xlsx");
+                    Assert.True(RunTool(host, assistant.MergeExcel, out boxes));
+                    Assert.Equal(new[] { "合并前请先备份" + language, "合并了2行数据", "合并成功" }, boxes);
+                    using (XLWorkbook merged = new XLWorkbook(inFolder(language)))
+                        Assert.Equal(new[] { "Прочитать все", "Modify" }, merged.Worksheet(1).Row(3).Cells(8, 9).Select(c => c.GetString()));
+
+                    Assert.True(RunTool(host, assistant.CreateXML, out boxes));
+                    Assert.Empty(boxes);
+                    XElement form = XDocument.Load(inFolder(prefix + "Russian.xml")).Root.Element("G777Form");
+                    Assert.Equal(new[] { "G777Form:Настройка G777", "btReadAll:Прочитать все" }, form.Elements().Select(e => e.Attribute("Key").Value + ":" + e.Value));
+                    Assert.True(RunTool(host, () => assistant.CheckXmlButtons(host.Form), out boxes));
+                }
+            }
+            finally
+            {
+                foreach (string name in new[] { language, repeated, "Export.xlsx", "Returned.xlsx", "Russian.xml" })
+                    File.Delete(inFolder(name.StartsWith(prefix) ? name : prefix + name));
             }
         }
 
