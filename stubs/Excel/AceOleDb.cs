@@ -106,17 +106,9 @@ namespace Microsoft.ACE.OLEDB
         {
             __result = new DataTable("Tables");
             __result.Columns.Add("TABLE_NAME");
-            foreach (IXLWorksheet sheet in Book(__instance).Worksheets)
+            foreach (IXLWorksheet sheet in Of(__instance).Book.Worksheets)
                 __result.Rows.Add(sheet.Name + "$");
             return false;
-        }
-
-        private static XLWorkbook Book(OleDbConnection connection)
-        {
-            XLWorkbook book = Of(connection).Book;
-            if (book == null)
-                throw new InvalidOperationException("The connection is not open.");
-            return book;
         }
 
         private static bool Select(OleDbDataAdapter __instance, OleDbCommand value)
@@ -132,16 +124,14 @@ namespace Microsoft.ACE.OLEDB
                 return true;
             Held command = Of(Of(__instance).Other);
             Match from = Regex.Match(command.Text, @"FROM\s*\[(.+)\$\]", RegexOptions.IgnoreCase);
-            if (!from.Success)
-                throw new NotSupportedException(command.Text);
-            IXLWorksheet sheet = Book((OleDbConnection)command.Other).Worksheet(from.Groups[1].Value);
+            IXLWorksheet sheet = Of(command.Other).Book.Worksheet(from.Groups[1].Value);
             IXLRow lastRow = sheet.LastRowUsed();
             IXLColumn lastColumn = sheet.LastColumnUsed();
             DataTable table = dataSet.Tables.Add(srcTable);
             for (int column = 1; lastColumn != null && column <= lastColumn.ColumnNumber(); column++)
             {
                 string name = sheet.Cell(1, column).GetString();
-                table.Columns.Add(name.Length == 0 || table.Columns.Contains(name) ? "F" + column : name);
+                table.Columns.Add(name.Length == 0 ? "F" + column : name);
             }
             for (int row = 2; lastRow != null && row <= lastRow.RowNumber(); row++)
             {
