@@ -63,7 +63,6 @@ namespace G6SCommExample
             string folder = Application.StartupPath;
             foreach (string made in new[] { "Export.xlsx", "Russian.xml", ExportImportAssistant.XMLFileName })
                 File.Delete(Path.Combine(folder, made));
-            Directory.SetCurrentDirectory(folder);  // CreateExportXml writes its file in the current folder
             MultiLangAssistant language = new MultiLangAssistant();
             language.AddWinTypeItem(form.Name);
             language.AddWinTypeItem(page.Name);

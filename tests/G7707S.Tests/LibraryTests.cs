@@ -124,16 +124,20 @@ namespace G7707S.Tests
             string workbook = Input("ExportImport.xlsx", "g7707s-test-" + Guid.NewGuid().ToString("N"));
             string template = Path.Combine(Application.StartupPath, ExportImportAssistant.XMLFileName), file = Path.GetTempFileName();
             string folder = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Application.StartupPath);
+            Directory.SetCurrentDirectory(Path.GetTempPath());   // the template still lands beside the program
             try
             {
                 using (FormHost host = new FormHost())
                 {
                     ExportImportAssistant assistant = new ExportImportAssistant(host.Form);
-                    foreach (TabPage page in host.Find<TabControl>("tcMain").TabPages)
-                        assistant.AddWinTypeItem(page.Name);
                     FormHost.SetField(assistant, "ExcelFileName", workbook);
                     List<string> boxes;
+                    // With no page registered the made file can't be checked: that is a failure.
+                    RunTool(host, () => { assistant.CreateExportXml(); return true; }, out boxes);
+                    Assert.Equal("导出失败", boxes.Last());
+                    File.Delete(template);
+                    foreach (TabPage page in host.Find<TabControl>("tcMain").TabPages)
+                        assistant.AddWinTypeItem(page.Name);
                     RunTool(host, () => { assistant.CreateExportXml(); return true; }, out boxes);
                     Assert.Equal(new[] { "开始生成导入导出xml数据包", "导出成功" }, boxes);
                     Assert.Equal(new[] { "GOF", "MGS" }, XDocument.Load(template).Root.Elements().Select(e => (string)e.Attribute("Name")));

@@ -235,9 +235,10 @@ namespace G6SComm.Src
                 xmlDoc = new XmlDocument();
                 XmlElement xmlRoot = null;
 
-                // XMLFileName is relative here, so it resolves against the current directory,
-                // while CheckXml loads it from the startup folder; both must be the same folder.
-                if (!System.IO.File.Exists(XMLFileName))
+                // The file is resolved against the startup folder, the same folder CheckXml loads
+                // it from.
+                string xmlPath = Application.StartupPath + "\\" + XMLFileName;
+                if (!System.IO.File.Exists(xmlPath))
                 {
                     XmlDeclaration dec = xmlDoc.CreateXmlDeclaration("1.0", "utf-8", null);
                     xmlDoc.AppendChild(dec);
@@ -245,7 +246,7 @@ namespace G6SComm.Src
                     xmlDoc.AppendChild(xmlRoot);
                     // The empty root is saved first; the full document is saved again after all
                     // nodes are added.
-                    xmlDoc.Save(XMLFileName);
+                    xmlDoc.Save(xmlPath);
                 }
 
                 //每一条命令
@@ -284,7 +285,7 @@ namespace G6SComm.Src
                     xmlRoot.AppendChild(xmlNode);
                 }
 
-                xmlDoc.Save(XMLFileName);
+                xmlDoc.Save(xmlPath);
                 ret = true;
             }
             catch (Exception err)
@@ -511,8 +512,7 @@ namespace G6SComm.Src
         }
 
         /// <summary>
-        /// An exception is reported by message but still returns true; only a failed node check
-        /// returns false.
+        /// An exception is reported by message and returns false, as does a failed node check.
         /// </summary>
         private bool CheckXml()
         {
@@ -533,6 +533,7 @@ namespace G6SComm.Src
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+                return false;
             }
             
             return true;
