@@ -137,7 +137,7 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public object Bold { set { cell.Style.Font.Bold = Convert.ToBoolean(value); } }
-        public object Color { set { cell.Style.Font.FontColor = XLColor.FromColor((System.Drawing.Color)value); } }
+        public object Color { set { cell.Style.Font.FontColor = XLColor.FromColor(System.Drawing.ColorTranslator.FromOle(Convert.ToInt32(value))); } }   // an OLE colour number, as in Excel
     }
 
     /// <summary>A range from (Row, Column); its indexer counts from 1 relative to that corner.</summary>

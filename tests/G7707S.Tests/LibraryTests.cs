@@ -247,6 +247,16 @@ namespace G7707S.Tests
                     using (XLWorkbook merged = new XLWorkbook(inFolder(language)))
                         Assert.Equal(new[] { "Прочитать все", "Modify" }, merged.Worksheet(1).Row(3).Cells(8, 9).Select(c => c.GetString()));
 
+                    // the merged row goes out again, its mark in red
+                    File.Delete(inFolder(prefix + "Export.xlsx"));
+                    Assert.True(RunTool(host, assistant.CreateExcel, out boxes));
+                    using (XLWorkbook export = new XLWorkbook(inFolder(prefix + "Export.xlsx")))
+                    {
+                        IXLCell mark = export.Worksheet(1).Cell(2, 4);
+                        Assert.Equal("Modify", mark.GetString());
+                        Assert.Equal(System.Drawing.Color.Red.ToArgb(), mark.Style.Font.FontColor.Color.ToArgb());
+                    }
+
                     Assert.True(RunTool(host, assistant.CreateXML, out boxes));
                     Assert.Empty(boxes);
                     XElement form = XDocument.Load(inFolder(prefix + "Russian.xml")).Root.Element("G777Form");

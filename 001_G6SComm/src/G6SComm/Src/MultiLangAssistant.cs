@@ -553,7 +553,7 @@ namespace G6SComm.Src
             {
                 dstWs.Cells[row, 4] = item.Mark;
                 // Marked rows are shown in red so the translator can see which rows changed.
-                dstWs.Cells[row, 4].Font.Color = Color.Red;
+                dstWs.Cells[row, 4].Font.Color = ColorTranslator.ToOle(Color.Red);
 
             }
             return true;
@@ -988,7 +988,10 @@ namespace G6SComm.Src
                 oleDbDataAdapter.Fill(dstable, tableTmp);
 
                 // The DataTable is read through OLE DB before Excel opens the same file for
-                // writing, and the connection stays open until after the merge returns.
+                // writing, and the connection is closed before the merge starts.
+                oleDbExcel.Close();
+                oleDbDataAdapter.Dispose();
+                oleDbExcel.Dispose();
                 if (MergeLanguageExcel(dstable.Tables[0]))
                     bRet = true;
             }
