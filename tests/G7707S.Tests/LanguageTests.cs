@@ -66,5 +66,29 @@ namespace G7707S.Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void CommentsInTheLanguageFileAreSkipped()
+        {
+            string file = "g7707s-test-commented-language.xml";
+            string path = Path.Combine(Application.StartupPath, file);
+            File.WriteAllText(path, "<root><G777Form><!-- buttons --><node Key=\"btReadAll\" Type=\"Button\">Lire tout</node></G777Form>"
+                + "<tpDevice><!-- tabs --><node Key=\"tpHardware\" Type=\"TabPage\" Level=\"2\">Matériel</node></tpDevice>"
+                + "<Message><!-- boxes --><node Key=\"msgInfoResetSuc\" Type=\"Message\" Level=\"0\">Réinitialisé.</node></Message></root>");
+            try
+            {
+                using (FormHost host = WithLanguage(file))
+                {
+                    Assert.Null(host.CloseBox(1500));
+                    Assert.Equal("Lire tout", host.Ui(() => host.Find<Button>("btReadAll").Text));
+                    Assert.Equal("Matériel", host.Ui(() => host.Find<TabPage>("tpHardware").Text));
+                    Assert.Equal("Réinitialisé.", host.Form.GetLanguageMessage("msgInfoResetSuc", "Reset successfully."));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

@@ -35,6 +35,10 @@ namespace G6SComm.Src
             foreach (XmlNode node in nodeList)
             {
                 XmlElement el = node as XmlElement;
+                if (el == null)
+                {
+                    continue;
+                }
                 string key = el.GetAttribute(XML_LANG_KEY);
                 if (String.IsNullOrEmpty(key))
                 {
@@ -79,6 +83,10 @@ namespace G6SComm.Src
             foreach (XmlNode node in nodeList)
             {
                 XmlElement el = node as XmlElement;
+                if (el == null)
+                {
+                    continue;
+                }
 
                 string type = el.GetAttribute(XML_LANG_TYPE);
                 if (String.IsNullOrEmpty(type))
@@ -236,9 +244,12 @@ namespace G6SComm.Src
 
                 foreach (XmlNode node in msgNodes.ChildNodes)
                 {
-                    // A child that is not an element, such as a comment, makes elm null and
-                    // throws; the catch then shows the error and returns def.
+                    // A child that is not an element, such as a comment, is skipped.
                     XmlElement elm = node as XmlElement;
+                    if (elm == null)
+                    {
+                        continue;
+                    }
                     string lkey = elm.GetAttribute(XML_LANG_KEY);
                     if (key == lkey)
                     {
