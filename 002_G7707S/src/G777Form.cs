@@ -304,6 +304,7 @@ namespace G7707S
                 {
                     int lineBreakIndex = read_buf.IndexOf(EeadLineMarker);
                     string s = read_buf.Substring(0, lineBreakIndex);
+                    read_buf = read_buf.Substring(lineBreakIndex + EeadLineMarker.Length);
                     // The longer pattern is replaced first; otherwise the shorter one would match
                     // inside it and leave a stray CR LF behind.
                     s = s.Replace("\r\n\n\r\n", strMark);
@@ -312,7 +313,6 @@ namespace G7707S
                     // keeps the handlers from receiving empty input.
                     if (((s.Length == 0) || (s == "\r")))
                     {
-                        read_buf = read_buf.Substring(lineBreakIndex + EeadLineMarker.Length);
                         continue;
                     }
                     // The error prompt is shown only during a read-all or write-all run;
@@ -333,8 +333,8 @@ namespace G7707S
                     }
 
                     // The debug RichTextBox belongs to the UI thread, so the log update is
-                    // marshalled through Invoke, and this worker thread waits for it to finish.
-                    this.Invoke(new MethodInvoker(delegate
+                    // marshalled through BeginInvoke, and this worker thread does not wait for it.
+                    this.BeginInvoke(new MethodInvoker(delegate
                         {
                             // Only strings longer than two characters are checked, so Substring(0,
                             // 2) cannot run past the end.
@@ -369,9 +369,6 @@ namespace G7707S
                                 rtbDebug.AppendText(strShow);
                             }
                         }));
-                    // The consumed line is removed only after it has been handled and logged, so
-                    // an exception above leaves it in read_buf.
-                    read_buf = read_buf.Substring(lineBreakIndex + EeadLineMarker.Length);
                 }
             }
             catch (System.Exception ex)
@@ -440,7 +437,7 @@ namespace G7707S
 
                 // The setup API returns INVALID_HANDLE_VALUE (-1) when the device list cannot be
                 // built.
-                if (HDINFO_DEVINFO.ToInt32() == -1)
+                if (HDINFO_DEVINFO.ToInt64() == -1)
                     throw new Exception("There is no device.");
 
                 HardWareOperation.SP_DEVINFO_DATA DeviceInterfaceData = new HardWareOperation.SP_DEVINFO_DATA();
@@ -533,8 +530,11 @@ namespace G7707S
         private void GetDeviceInfoTimer(object sender, EventArgs e)
         {
             string[] arrayPort = SerialPort.GetPortNames();
-            // Refreshing the port list also resets the combo box selection to the first port.
+            // Refreshing the port list keeps the port the user selected while it is still present.
+            string selectedPort = cbb_comm_port.Text;
             getSerialPort();
+            if (selectedPort.Length > 0 && cbb_comm_port.Items.Contains(selectedPort))
+                cbb_comm_port.SelectedItem = selectedPort;
             try
             {
                 for (int i = 0; i < arrayPort.GetLength(0); i++)
@@ -741,8 +741,9 @@ namespace G7707S
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                // If closing throws, this calls itself again; it stops only once Close succeeds.
-                btClose_Click(null, null);
+                // If closing throws, this calls itself once more to retry.
+                if (sender != this)
+                    btClose_Click(this, null);
             }
         }
         #endregion

@@ -61,6 +61,11 @@ namespace G7707S.Tests
                     d.Get<CheckBox>("chbDNU3").Checked = true;
                     d.Get<CheckBox>("chbDNU5").Checked = true;
                 }));
+
+                // an empty setting's reply fails to parse; the replies after it still come through
+                host.Form.WriteToUart("DNU;\r");
+                Assert.NotNull(host.CloseBox());
+                Assert.Empty(d.Write(d.Page));
             }
         }
 
