@@ -54,7 +54,7 @@ namespace G7707S.Src.UserControls
             // UUM0 controls.
             if (rcv.Contains(OEM_UUM + "\r") || rcv.Contains(OEM_UUM + ":") || rcv.Contains(OEM_UUM0 + "\r") || rcv.Contains(OEM_UUM0 + ":"))
             {
-                if (!rcv.Contains(OEM_UUM) && !rcv.Contains(OEM_UUM0))
+                if (!rcv.Contains(OEM_UUM + ":") && !rcv.Contains(OEM_UUM0 + ":"))
                 {
                     return true;
                 }
@@ -113,7 +113,7 @@ namespace G7707S.Src.UserControls
             // The unnumbered tag and its index 0 form both fill the first server address box.
             if (rcv.Contains(OEM_URL + "\r") || rcv.Contains(OEM_URL + ":") || rcv.Contains(OEM_URL0 + "\r") || rcv.Contains(OEM_URL0 + ":"))
             {
-                if (!rcv.Contains(OEM_URL) && !rcv.Contains(OEM_URL0))
+                if (!rcv.Contains(OEM_URL + ":") && !rcv.Contains(OEM_URL0 + ":"))
                 {
                     return true;
                 }
@@ -217,7 +217,7 @@ namespace G7707S.Src.UserControls
             if (rcv.Contains(OEM_VML + "\r") || rcv.Contains(OEM_VML + ":") || rcv.Contains(OEM_VML0 + "\r") || rcv.Contains(OEM_VML0 + ":"))
             {
                 cmpTmp += ":";
-                if (!rcv.Contains(OEM_VML) && !rcv.Contains(OEM_VML0))
+                if (!rcv.Contains(OEM_VML + ":") && !rcv.Contains(OEM_VML0 + ":"))
                 {
                     return true;
                 }
@@ -335,7 +335,7 @@ namespace G7707S.Src.UserControls
             if (rcv.Contains(cmpTmp + "\r") || rcv.Contains(cmpTmp + ":") || rcv.Contains(OEM_FCL0 + "\r") || rcv.Contains(OEM_FCL0 + ":"))
             {
                 cmpTmp += ":";
-                if (!rcv.Contains(OEM_FCL) && !rcv.Contains(OEM_FCL0))
+                if (!rcv.Contains(OEM_FCL + ":") && !rcv.Contains(OEM_FCL0 + ":"))
                 {
                     return true;
                 }
@@ -387,9 +387,9 @@ namespace G7707S.Src.UserControls
         /// </summary>
         private bool SetVoiceMonitorNo(string strCmd)
         {
-            // Longer payloads are rejected. Note that an empty or non-hex string still reaches
+            // Empty and longer payloads are rejected. Note that a non-hex string still reaches
             // Parse and throws.
-            if (strCmd == null || strCmd.Length > 2)
+            if (strCmd == null || strCmd.Length == 0 || strCmd.Length > 2)
             {
                 return false;
             }
