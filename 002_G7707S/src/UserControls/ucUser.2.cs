@@ -709,16 +709,16 @@ namespace G7707S.Src.UserControls //2014/10/27
         /// <summary>
         /// Merges the ticked voice-monitor lines into the device's mask, given as hex in strCmd.
         /// Bit n belongs to line VMLn: 0x01 for VML0 up to 0x10 for VML4. Only the low byte is
-        /// kept, and a null strCmd returns false and sends nothing.
+        /// kept, and a null or empty strCmd returns false and sends nothing.
         /// </summary>
         private bool VoiceMonitorNoWrite(string strCmd)
         {
-            if (strCmd == null)
+            if (strCmd == null || strCmd.Length == 0)
             {
                 return false;
             }
 
-            // ushort.Parse throws on empty or non-hex text and on values above FFFF, so strCmd
+            // ushort.Parse throws on non-hex text and on values above FFFF, so strCmd
             // must be plain hex such as "1F".
             ushort orignalNo = ushort.Parse(strCmd, System.Globalization.NumberStyles.HexNumber);
 
