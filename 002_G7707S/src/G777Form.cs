@@ -240,32 +240,32 @@ namespace G7707S
                 {
                     selectIndex = tcMain.SelectedIndex;
                 }));
-                // The case numbers follow the tab order in tcMain (Device, Server, User, Dynamic
+                // The cases follow the tab order in tcMain (Device, Server, User, Dynamic
                 // Upload, Geo-Fence, OBDII, Alarm, Debug), not the order the pages are created in.
-                switch (selectIndex)
+                switch ((TabPageEnum)selectIndex)
                 {
-                    case 0:
+                    case TabPageEnum.DeviceTabPage:
                         devicePage.ReceivedUartData(s);
                         break;
-                    case 1:
+                    case TabPageEnum.ServerPage:
                         serverPage.ReceivedUartData(s);
                         break;
-                    case 2:
+                    case TabPageEnum.UserPage:
                         userPage.ReceivedUartData(s);
                         break;
-                    case 3:
+                    case TabPageEnum.DynamicPage:
                         dynamicPage.ReceivedUartData(s);
                         break;
-                    case 4:
+                    case TabPageEnum.GeoFencePage:
                         geoFencePage.ReceivedUartData(s);
                         break;
-                    case 5:
+                    case TabPageEnum.ODBIIPage:
                         obdiiPage.ReceivedUartData(s);
                         break;
-                    case 6:
+                    case TabPageEnum.AlarmPage:
                         alarmPage.ReceivedUartData(s);
                         break;
-                    case 7:
+                    case TabPageEnum.DebugPage:
                         debugPage.ReceivedUartData(s);
                         break;
                     default:
@@ -352,7 +352,7 @@ namespace G7707S
                                     // The pause runs inside the Invoke, on the UI thread, for one
                                     // second on every error line unless the Debug page (index 7)
                                     // is shown.
-                                    if (index != 7)
+                                    if (index != (int)TabPageEnum.DebugPage)
                                         Thread.Sleep(1000);
                                 }
                                 else
@@ -1150,9 +1150,9 @@ namespace G7707S
             // mode is left.
             if (debugPage.GSM_GPS_MODE)
             {
-                if (tcMain.SelectedIndex != 7)
+                if (tcMain.SelectedIndex != (int)TabPageEnum.DebugPage)
                 {
-                    tcMain.SelectedIndex = 7;
+                    tcMain.SelectedIndex = (int)TabPageEnum.DebugPage;
                     MessageBox.Show(GetLanguageMessage("msgInfoExitPage", "Please click 'Exit Page' to exit GSM or GPS mode."));
                     return;
                 }
@@ -1341,7 +1341,7 @@ namespace G7707S
                         }
                     }
                 }
-                tcMain.SelectedIndex = 0;
+                tcMain.SelectedIndex = (int)TabPageEnum.DeviceTabPage;
             }
             catch (Exception ex)
             {
