@@ -113,7 +113,13 @@ namespace G7707S.Tests
         private static bool RunTool(FormHost host, Func<bool> tool, out List<string> boxes)
         {
             IAsyncResult run = host.Form.BeginInvoke(tool);
-            boxes = host.CloseBoxes(2000);
+            boxes = new List<string>();
+            while (!run.IsCompleted)
+            {
+                string text = host.CloseBox(200);
+                if (text != null)
+                    boxes.Add(text);
+            }
             return (bool)host.Form.EndInvoke(run);
         }
 
