@@ -48,7 +48,7 @@ namespace G7707S.Tests
             }
         }
 
-        private static void Transfer(YModem.PacketType type, int size)
+        private static void Transfer(YModem.PacketType type, int size, int senderDelayMs = 0, bool heldOpen = false)
         {
             // the sender names the file after its last backslash, as on Windows (MONO_IOMAP maps it)
             string name = "g7707s-ym-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".bin";
@@ -57,11 +57,17 @@ namespace G7707S.Tests
             new Random(size).NextBytes(data);
             File.WriteAllBytes(source, data);
             using (LinkedPorts ports = new LinkedPorts())
+            // another program may hold the file open while it is sent, letting others only read it
+            using (heldOpen ? new FileStream(source, FileMode.Open, FileAccess.Read, FileShare.Read) : null)
             {
                 YModem sender = new YModem(ports.A, null) { YModemPacketType = type };
                 YModem receiver = new YModem(ports.B, null) { YModemPacketType = type };
                 Task<bool> receiving = Task.Run(() => receiver.RecvFile(target));
-                Assert.True(sender.SendFile(source));
+                Thread.Sleep(senderDelayMs);
+                Assert.False(receiving.IsCompleted);   // still calling for the sender with 'C'
+                Task<bool> sending = Task.Run(() => sender.SendFile(source));
+                Assert.True(sending.Wait(60000));      // a message box would stop it
+                Assert.True(sending.Result);
                 Assert.True(receiving.Wait(60000));
                 Assert.True(receiving.Result);
             }
@@ -80,6 +86,38 @@ namespace G7707S.Tests
         public void YModemSends128ByteBlocks()
         {
             Transfer(YModem.PacketType.YMODEM_SOH, 128 * 20 + 77);
+        }
+
+        [Fact]
+        public void YModemReceiverCallsAgainForASenderThatStartsAfterItsReadTimeout()
+        {
+            Transfer(YModem.PacketType.YMODEM_STX, 3000, senderDelayMs: 12000);
+        }
+
+        [Fact]
+        public void YModemSendsAFileThatAnotherProgramHoldsOpen()
+        {
+            Transfer(YModem.PacketType.YMODEM_STX, 3000, heldOpen: true);
+        }
+
+        [Fact]
+        public void YModemSendsNoDataBlockWhenBlockZeroIsNotAcknowledged()
+        {
+            string source = Path.GetTempPath().TrimEnd('/') + "\\g7707s-ym-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".bin";
+            File.WriteAllBytes(source, new byte[3000]);
+            using (FormHost host = new FormHost())
+            using (LinkedPorts ports = new LinkedPorts())
+            {
+                Task<bool> sending = Task.Run(() => new YModem(ports.A, null).SendFile(source));
+                ports.B.Write("C");                    // the receiver calls, then never answers block zero
+                Assert.NotNull(host.CloseBox());       // the sender's read timed out
+                ports.B.Write("C");
+                Assert.True(sending.Wait(5000));
+                Assert.False(sending.Result);
+                Thread.Sleep(500);
+                Assert.Equal(133, ports.B.BytesToRead); // block zero only
+            }
+            File.Delete(source);
         }
     
         private const string Template = "<root>"

@@ -193,7 +193,7 @@ namespace Garnolix.G6S.Comm
             int retVal = 0;
             try
             {
-                fs = new FileStream(fileName, FileMode.Open);
+                fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 retVal = (int)fs.Length;
             }
             catch (Exception ex)
@@ -312,10 +312,9 @@ namespace Garnolix.G6S.Comm
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return YMODEM_MODE.YM_MODE_ERROR;
             }
 
-            // If an exception was caught above, the error is shown and the state still moves on to
-            // transmit.
             return YMODEM_MODE.YM_MODE_TRANSMIT;
         }
 
@@ -330,7 +329,7 @@ namespace Garnolix.G6S.Comm
             int retVal = 0;
             try
             {
-                fs = new FileStream(fileName, FileMode.Open);
+                fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 // The block index is multiplied by the current PacketSize, so the packet type must
                 // not change partway through a send.
                 fs.Position = filePos * PacketSize;
@@ -649,14 +648,21 @@ namespace Garnolix.G6S.Comm
             byte[] packBuf = null;
             byte[] recvData = new byte[8];
             // Sends 'C' up to 20 times, each time waiting for a 133-byte block zero; a reply of
-            // any other length gets no NAK.
+            // any other length, or none before the read timeout, gets no NAK.
             while (retryCount++ < RECV_C_COUNT)
             {
                 recvData[0] = YMODEM_C;
                 serialPort.Write(recvData, 0, 1);
 
                 packBuf = new byte[1029];
-                recvCount = ReadUartPacket(ref packBuf, YMODEM_SOH_SIZE + 5);
+                try
+                {
+                    recvCount = ReadUartPacket(ref packBuf, YMODEM_SOH_SIZE + 5);
+                }
+                catch (TimeoutException)
+                {
+                    recvCount = -1;
+                }
                 if (recvCount == YMODEM_SOH_SIZE + 5)
                 {
                     if (ParseRecvSOH(packBuf, ref fileName, ref fileSize))
