@@ -178,8 +178,7 @@ namespace G7707S.Src.UserControls
                     SetVoiceVolumeEnable(true);
                     if (model == ModelEnum.G606Model)
                     {
-                        // The G606 mic limit comes from DEVICE_EXTEND_FLASH_SET.
-                        nudAGNMic.Maximum = DEVICE_EXTEND_FLASH_SET;
+                        nudAGNMic.Maximum = 15;
                         nudAGNSpk.Maximum = 100;
                     }
                     else
